@@ -1,0 +1,48 @@
+internal partial class Module1
+{
+	/// <summary>
+	/// Maps the manager's WAN service type onto the modem radio mode by number. Values other than 1
+	/// to 4 leave the caller's radio mode unchanged.
+	/// </summary>
+	internal unsafe static void ConvertACtoSonyRadioMode(__AC_WAN_SERVICE_TYPE eAcWanMode, F3507gAPI.RadioMode* reRadiomode)
+	{
+		switch ((int)eAcWanMode)
+		{
+		case 1:
+			*reRadiomode = (F3507gAPI.RadioMode)2;
+			break;
+		case 2:
+			*reRadiomode = (F3507gAPI.RadioMode)1;
+			break;
+		case 3:
+		case 4:
+			*reRadiomode = (F3507gAPI.RadioMode)0;
+			break;
+		}
+	}
+
+	internal static int fnAcSonyEricssion2005Wrap()
+	{
+		int result = 42;
+		return result;
+	}
+
+	/// <summary>
+	/// Only a zero result is rewritten: when the last stored SIM error is 16 or 1202, the call
+	/// reports 301 instead, so the caller sees a PIN-lock result. Non-zero results pass through.
+	/// </summary>
+	internal unsafe static void GetFacilityLockErrorState(uint* rapiRet)
+	{
+		if (*rapiRet == 0)
+		{
+			uint lockError = gdwWanSIMError;
+			switch (lockError)
+			{
+			case 16:
+			case 1202:
+				*rapiRet = 301;
+				break;
+			}
+		}
+	}
+}
