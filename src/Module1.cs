@@ -1,6 +1,11 @@
 internal partial class Module1
 {
 	/// <summary>
+	/// The last stored SIM error, read by GetFacilityLockErrorState.
+	/// </summary>
+	internal static uint gdwWanSIMError;
+
+	/// <summary>
 	/// Maps the manager's WAN service type onto the modem radio mode by number. Values other than 1
 	/// to 4 leave the caller's radio mode unchanged.
 	/// </summary>
