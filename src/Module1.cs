@@ -26,6 +26,40 @@ internal partial class Module1
 		}
 	}
 
+	/// <summary>
+	/// Creates the modem API object and registers each event handler on it through its slot, once;
+	/// a later call leaves both as they are.
+	/// </summary>
+	internal static void InitializeSonyAPIStack()
+	{
+		if (SonyGlobalRef.mbAPIStackIntialized == 0)
+		{
+			SonyGlobalRef.mobjSonyAPIStack = new F3507gAPI.EricssonWirelessDevice();
+			SonyGlobalRef.mbAPIStackIntialized = 1;
+		}
+		if (SonyEventHandler.mbEventHandlerInitlized == 0)
+		{
+			F3507gAPI.EricssonWirelessDevice device = SonyGlobalRef.mobjSonyAPIStack;
+			device.DeviceCommunicating += SonyEventHandler.pfnDeviceHandler = SonyEventHandler.DeviceCommunicatingEventhandler;
+			device.Radio += SonyEventHandler.pfnRadioEventHandler = SonyEventHandler.RadioEventhandler;
+			device.DeviceInserted += SonyEventHandler.pfnDeviceInsertedEventHandler = SonyEventHandler.DeviceInsertedEventhandler;
+			device.ConnectionStatistics += SonyEventHandler.pfnConnStaticsEventHandler = SonyEventHandler.ConnectionStatisticsEventhandler;
+			device.ConnectionStatus += SonyEventHandler.pfnConnStatusEventHandler = SonyEventHandler.ConnectionStatusEventhandler;
+			device.SIMLockStatus += SonyEventHandler.pfnSimStatusEventHandler = SonyEventHandler.SIMLockStatusEventhandler;
+			device.SIMUnlock += SonyEventHandler.pfnSimUnlockEventHandler = SonyEventHandler.SIMUnlockEventhandler;
+			device.SIMUnlockRetry += SonyEventHandler.pfnSIMUnlockRetryEventhandler = SonyEventHandler.SIMUnlockRetryEventhandler;
+			device.FacilityLock += SonyEventHandler.pfnFacilityLockEventhandler = SonyEventHandler.FacilityLockEventhandler;
+			device.SignalStrength += SonyEventHandler.pfnSignalEventHandler = SonyEventHandler.SignalStrengthEventhandler;
+			device.NetworkStatus += SonyEventHandler.pfnNetworkStatusEventHandler = SonyEventHandler.NetworkStatusEventhandler;
+			device.PLMNsIdentified += SonyEventHandler.pfnPLMNsIdentifiedEventhandler = SonyEventHandler.PLMNsIdentifiedEventhandler;
+			device.PLMNSelectionMode += SonyEventHandler.pfnPLMNSelectionModeEventhandler = SonyEventHandler.PLMNSelectionModeEventhandler;
+			device.GPSDeviceFound += SonyEventHandler.pfnGPSDeviceFoundEventhandler = SonyEventHandler.GPSDeviceFoundEventhandler;
+			device.GPSStatus += SonyEventHandler.pfnGPSStatusEventhandler = SonyEventHandler.GPSStatusEventhandler;
+			device.GPSModeChanged += SonyEventHandler.pfnGPSModeChangedEventhandler = SonyEventHandler.GPSModeChangedEventhandler;
+			SonyEventHandler.mbEventHandlerInitlized = 1;
+		}
+	}
+
 	internal static int fnAcSonyEricssion2005Wrap()
 	{
 		int result = 42;

@@ -2,9 +2,10 @@
  * Holds process-wide static slots for modem event delegates and event-argument objects, covering
  * device, radio, connection, SIM lock, signal, network, PLMN and GPS events, alongside static
  * methods whose signatures match those delegates. Every slot starts null and the init flag starts
- * at 0, and no member of the class ever writes them. The handler methods have empty bodies, so
- * subscribing them to an event has no effect when it is raised. Disposing an instance runs
- * Dispose(true), which calls an empty private method and then suppresses finalization.
+ * at 0 until Module1.InitializeSonyAPIStack fills the delegate slots and subscribes them to the
+ * device; each handler then stores its argument in the event object slot of its purpose. Disposing
+ * an instance runs Dispose(true), which calls an empty private method and then suppresses
+ * finalization.
  */
 using System;
 using F3507gAPI;
@@ -32,16 +33,16 @@ class SonyEventHandler : IDisposable
     public static GPSStatusEventhandler pfnGPSStatusEventhandler = null;
     public static GPSModeChangedEventhandler pfnGPSModeChangedEventhandler = null;
     /// <summary>
-    /// An int rather than a bool; it is set to 0 at type load and no member here changes it, so a
-    /// read returns 0 unless some other code assigns it.
+    /// An int rather than a bool; it is 0 at type load and set to 1 by Module1.InitializeSonyAPIStack
+    /// once the handlers are registered.
     /// </summary>
     public static int mbEventHandlerInitlized = 0;
 
     // Global Event Objects
     public static DeviceCommunicatingEventArgs pobjDeviceCommEventArgs = null;
     /// <summary>
-    /// These argument slots are also shared statics that stay null until assigned; nothing here
-    /// fills them when a handler runs.
+    /// These argument slots are also shared statics that stay null until the handler of their
+    /// purpose runs and stores its argument.
     /// </summary>
     public static RadioEventArgs pobjRadioEventArgs = null;
     public static DeviceInsertedEventArgs pobjDeviceInsertEventArgs = null;
@@ -82,79 +83,96 @@ class SonyEventHandler : IDisposable
     // Static event handler
     public static void DeviceCommunicatingEventhandler(object sender, DeviceCommunicatingEventArgs objDevComArgs)
     {
+        pobjDeviceCommEventArgs = objDevComArgs;
     }
     
     // Static event handler
     public static void RadioEventhandler(object sender, RadioEventArgs objRadioEventArgs)
     {
+        pobjRadioEventArgs = objRadioEventArgs;
     }
 
     // Static event handler
     public static void DeviceInsertedEventhandler(object sender, DeviceInsertedEventArgs objDevInSertArgs)
     {
+        pobjDeviceInsertEventArgs = objDevInSertArgs;
     }
 
     // Static event handler
     public static void ConnectionStatisticsEventhandler(object sender, ConnectionStatisticsEventArgs objConnStatisticsArgs)
     {
+        pobjConnStaticsEventArgs = objConnStatisticsArgs;
     }
 
 
     // Static event handler
     public static void ConnectionStatusEventhandler(object sender, ConnectionStatusEventArgs objConnStatArgs)
     {
+        pobjConnStatusEventArgs = objConnStatArgs;
     }
 
     // Static event handler
     public static void SIMLockStatusEventhandler(object sender, SIMLockStatusEventArgs objSimLockStatusArgs)
     {
+        pobjSimLockStatusEventArgs = objSimLockStatusArgs;
     }
 
     // Static event handler
     public static void SIMUnlockEventhandler(object sender, SIMUnlockEventArgs objSimUnlockEvntArgs)
     {
+        pobjSimUnlockEventArgs = objSimUnlockEvntArgs;
+        Module1.gdwWanSIMError = objSimUnlockEvntArgs.SimError;
     }
     // Static event handler
     public static void SIMUnlockRetryEventhandler(object sender, SIMUnlockRetryEventArgs objUnlockRetryArgs)
     {
+        pobjSimUnlockRetryArgs = objUnlockRetryArgs;
     }
 
     // Static event handler
     public static void FacilityLockEventhandler(object sender, FacilityLockEventArgs objFicilityLockArgs)
     {
+        pobjFacilityLockEventArgs = objFicilityLockArgs;
     }
 
     // Static event handler
     public static void SignalStrengthEventhandler(object sender, SignalStrengthEventArgs objSignalStrngthArgs)
     {
+        pobjSignalStrengthEventArgs = objSignalStrngthArgs;
     }
     // Static event handler
     public static void NetworkStatusEventhandler(object sender, NetworkStatusEventArgs objNetworkStatusArgs)
     {
+        pobjNetworkStatusEventArgs = objNetworkStatusArgs;
     }
     // Static event handler
     public static void PLMNsIdentifiedEventhandler(object sender, PLMNsIdentifiedEventArgs objPlmnsIdentifiedArgs)
     {
+        pobjPLMNsIdentifiedEventArgs = objPlmnsIdentifiedArgs;
     }
 
     // Static event handler
     public static void PLMNSelectionModeEventhandler(object sender, PLMNSelectionModeEventArgs objPlmnsSelectionArgs)
     {
+        pobjPLMNSelectionModeEventArgs = objPlmnsSelectionArgs;
     }
 
     // Static event handler
     public static void GPSDeviceFoundEventhandler(object sender, GPSDeviceFoundEventArgs objGPSDeviceFounArgs)
     {
+        pobjGPSDeviceFoundEventArgs = objGPSDeviceFounArgs;
     }
 
     // Static event handler
     public static void GPSStatusEventhandler(object sender, GPSStatusEventArgs objGPSDeviceFoundArgs)
     {
+        pobjGPSDeviceFoundArgs = objGPSDeviceFoundArgs;
     }
 
     //Static event handler
     public static void GPSModeChangedEventhandler(object sender, GPSModeChangedEventArgs objGPSModeChangedEventArgs)
     {
+        pobjGPSModeChangedEventArgs = objGPSModeChangedEventArgs;
     }
 
     // Dispose

@@ -1,5 +1,6 @@
 // Stand-in for the modem maker's F3507gAPI library, which drives the F3507g device and is served
-// by no registry. It holds only what the wrapper uses; no device is behind it.
+// by no registry. It holds only what the wrapper uses; no device is behind it: a caller that plays
+// the device raises an event by invoking the device's member for it.
 using System;
 
 namespace F3507gAPI
@@ -11,6 +12,22 @@ namespace F3507gAPI
 
     public class EricssonWirelessDevice
     {
+        public DeviceCommunicatingEventhandler DeviceCommunicating;
+        public RadioEventhandler Radio;
+        public DeviceInsertedEventhandler DeviceInserted;
+        public ConnectionStatisticsEventhandler ConnectionStatistics;
+        public ConnectionStatusEventhandler ConnectionStatus;
+        public SIMLockStatusEventhandler SIMLockStatus;
+        public SIMUnlockEventhandler SIMUnlock;
+        public SIMUnlockRetryEventhandler SIMUnlockRetry;
+        public FacilityLockEventhandler FacilityLock;
+        public SignalStrengthEventhandler SignalStrength;
+        public NetworkStatusEventhandler NetworkStatus;
+        public PLMNSIdentifiedEventhandler PLMNsIdentified;
+        public PLMNSelectionModeEventhandler PLMNSelectionMode;
+        public GPSDeviceFoundEventhandler GPSDeviceFound;
+        public GPSStatusEventhandler GPSStatus;
+        public GPSModeChangedEventhandler GPSModeChanged;
     }
 
     public delegate void DeviceCommunicatingEventhandler(object sender, DeviceCommunicatingEventArgs e);
@@ -36,7 +53,7 @@ namespace F3507gAPI
     public class ConnectionStatisticsEventArgs : EventArgs { }
     public class ConnectionStatusEventArgs : EventArgs { }
     public class SIMLockStatusEventArgs : EventArgs { }
-    public class SIMUnlockEventArgs : EventArgs { }
+    public class SIMUnlockEventArgs : EventArgs { public uint SimError; }
     public class SIMUnlockRetryEventArgs : EventArgs { }
     public class FacilityLockEventArgs : EventArgs { }
     public class SignalStrengthEventArgs : EventArgs { }
