@@ -1,7 +1,8 @@
 internal partial class Module1
 {
 	/// <summary>
-	/// The last stored SIM error, read by GetFacilityLockErrorState.
+	/// The last SIM error, stored by SonyEventHandler.SIMUnlockEventhandler and read by
+	/// GetFacilityLockErrorState.
 	/// </summary>
 	internal static uint gdwWanSIMError;
 
