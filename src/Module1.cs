@@ -63,8 +63,7 @@ internal partial class Module1
 
 	internal static int fnAcSonyEricssion2005Wrap()
 	{
-		int result = 42;
-		return result;
+		return 42;
 	}
 
 	/// <summary>
@@ -75,8 +74,7 @@ internal partial class Module1
 	{
 		if (*rapiRet == 0)
 		{
-			uint lockError = gdwWanSIMError;
-			switch (lockError)
+			switch (gdwWanSIMError)
 			{
 			case 16:
 			case 1202:
