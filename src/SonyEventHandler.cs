@@ -176,11 +176,11 @@ class SonyEventHandler : IDisposable
     }
 
     // Dispose
-    protected virtual void Dispose(bool t)
+    protected virtual void Dispose(bool disposing)
     {
         // Only the public Dispose passes true; the class declares no finalizer, so a false call
         // does nothing.
-        if (t == true)
+        if (disposing)
         {
             __USBSLA_StaticCall__();
         }
