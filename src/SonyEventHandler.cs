@@ -57,11 +57,7 @@ class SonyEventHandler : IDisposable
     public static PLMNsIdentifiedEventArgs pobjPLMNsIdentifiedEventArgs = null;
     public static PLMNSelectionModeEventArgs pobjPLMNSelectionModeEventArgs = null;
     public static GPSDeviceFoundEventArgs pobjGPSDeviceFoundEventArgs = null;
-    /// <summary>
-    /// Typed as GPSStatusEventArgs, the status argument, not the device-found argument that the
-    /// name suggests.
-    /// </summary>
-    public static GPSStatusEventArgs pobjGPSDeviceFoundArgs = null;
+    public static GPSStatusEventArgs pobjGPSStatusEventArgs = null;
     public static GPSModeChangedEventArgs pobjGPSModeChangedEventArgs = null;
 
     /// <summary>
@@ -164,9 +160,9 @@ class SonyEventHandler : IDisposable
     }
 
     // Static event handler
-    public static void GPSStatusEventhandler(object sender, GPSStatusEventArgs objGPSDeviceFoundArgs)
+    public static void GPSStatusEventhandler(object sender, GPSStatusEventArgs objGPSStatusArgs)
     {
-        pobjGPSDeviceFoundArgs = objGPSDeviceFoundArgs;
+        pobjGPSStatusEventArgs = objGPSStatusArgs;
     }
 
     //Static event handler

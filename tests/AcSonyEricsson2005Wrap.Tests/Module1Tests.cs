@@ -77,7 +77,7 @@ public unsafe class Module1Tests
         Raises<PLMNsIdentifiedEventArgs>(a => device.PLMNsIdentified(device, a), () => SonyEventHandler.pobjPLMNsIdentifiedEventArgs);
         Raises<PLMNSelectionModeEventArgs>(a => device.PLMNSelectionMode(device, a), () => SonyEventHandler.pobjPLMNSelectionModeEventArgs);
         Raises<GPSDeviceFoundEventArgs>(a => device.GPSDeviceFound(device, a), () => SonyEventHandler.pobjGPSDeviceFoundEventArgs);
-        Raises<GPSStatusEventArgs>(a => device.GPSStatus(device, a), () => SonyEventHandler.pobjGPSDeviceFoundArgs);
+        Raises<GPSStatusEventArgs>(a => device.GPSStatus(device, a), () => SonyEventHandler.pobjGPSStatusEventArgs);
         Raises<GPSModeChangedEventArgs>(a => device.GPSModeChanged(device, a), () => SonyEventHandler.pobjGPSModeChangedEventArgs);
     }
 }
